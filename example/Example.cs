@@ -1,0 +1,2 @@
+#:project ../src/Valtanix.csproj
+System.Console.WriteLine(Valtanix.Platform.Current);
